@@ -407,36 +407,46 @@ namespace WebAgentModuleLib {
         /// interface named at the top of the class. A handler stays attached to the COM object
         /// until it is removed or the object is released.
         /// </summary>
-        public virtual extern event _IWebAgentModulecomEvents_OnDSFPlaybackInfoEventHandler OnDSFPlaybackInfo;
+        public virtual extern event _IWebAgentModulecomEvents_ReceiveFocusEventHandler ReceiveFocus;
 
-        public virtual extern event _IWebAgentModulecomEvents_OnAlarmToLogonEventHandler OnAlarmToLogon;
+        public virtual extern event _IWebAgentModulecomEvents_RButtonDownEventHandler RButtonDown;
 
-        public virtual extern event _IWebAgentModulecomEvents_OnMaximizeToLogonEventHandler OnMaximizeToLogon;
+        public virtual extern event _IWebAgentModulecomEvents_WebAgentStateChangedEventHandler WebAgentStateChanged;
 
-        public virtual extern event _IWebAgentModulecomEvents_OnYUVDisconnectedEventHandler OnYUVDisconnected;
+        public virtual extern event _IWebAgentModulecomEvents_LButtonDblClkEventHandler LButtonDblClk;
 
-        public virtual extern event _IWebAgentModulecomEvents_OnConnectToLogonEventHandler OnConnectToLogon;
+        public virtual extern event _IWebAgentModulecomEvents_CameraStateChangedEventHandler CameraStateChanged;
 
-        public virtual extern event _IWebAgentModulecomEvents_OnDisconnectToLogonEventHandler OnDisconnectToLogon;
+        public virtual extern event _IWebAgentModulecomEvents_LButtonDownEventHandler LButtonDown;
 
-        public virtual extern event _IWebAgentModulecomEvents_OnTimerToLogonEventHandler OnTimerToLogon;
+        public virtual extern event _IWebAgentModulecomEvents_RButtonDblClkEventHandler RButtonDblClk;
 
-        public virtual extern event _IWebAgentModulecomEvents_OnToLogonEventHandler OnToLogon;
+        public virtual extern event _IWebAgentModulecomEvents_ImageDoneEventHandler ImageDone;
 
-        public virtual extern event _IWebAgentModulecomEvents_OnPTZControlFromSensorEventHandler OnPTZControlFromSensor;
+        public virtual extern event _IWebAgentModulecomEvents_DoEventEventHandler DoEvent;
 
-        public virtual extern event _IWebAgentModulecomEvents_OnIrisControlFromSensorEventHandler OnIrisControlFromSensor;
+        public virtual extern event _IWebAgentModulecomEvents_RecordStartEventHandler RecordStart;
 
-        public virtual extern event _IWebAgentModulecomEvents_OnZoomControlFromSensorEventHandler OnZoomControlFromSensor;
+        public virtual extern event _IWebAgentModulecomEvents_RecordStopEventHandler RecordStop;
 
-        public virtual extern event _IWebAgentModulecomEvents_OnFocusControlFromSensorEventHandler OnFocusControlFromSensor;
+        public virtual extern event _IWebAgentModulecomEvents_SensorOnEventHandler SensorOn;
 
-        public virtual extern event _IWebAgentModulecomEvents_OnEventImageDNDtoSaveEventHandler OnEventImageDNDtoSave;
+        public virtual extern event _IWebAgentModulecomEvents_FileHeaderChangedEventHandler FileHeaderChanged;
 
-        public virtual extern event _IWebAgentModulecomEvents_OnEventImageDNDtoPrintEventHandler OnEventImageDNDtoPrint;
+        public virtual extern event _IWebAgentModulecomEvents_SecurityPermissionChangedEventHandler SecurityPermissionChanged;
 
-        public virtual extern event _IWebAgentModulecomEvents_OnV880ControlFromSensorEventHandler OnV880ControlFromSensor;
+        public virtual extern event _IWebAgentModulecomEvents_CameraPlugChangedEventHandler CameraPlugChanged;
 
-        public virtual extern event _IWebAgentModulecomEvents_OnDSFDisconnectedByClientCommandEventHandler OnDSFDisconnectedByClientCommand;
+        public virtual extern event _IWebAgentModulecomEvents_ClosedByServerEventHandler ClosedByServer;
+
+        public virtual extern event _IWebAgentModulecomEvents_VideoPropertyEventHandler VideoProperty;
+
+        public virtual extern event _IWebAgentModulecomEvents_RelayStatusEventHandler RelayStatus;
+
+        public virtual extern event _IWebAgentModulecomEvents_KillFocusEventHandler KillFocus;
+
+        public virtual extern event _IWebAgentModulecomEvents_PTZPresetInfoItemEventHandler PTZPresetInfoItem;
+
+        public virtual extern event _IWebAgentModulecomEvents_DVRConnecttionFailedEventHandler DVRConnecttionFailed;
     }
 }
