@@ -339,6 +339,8 @@ namespace Zaltevo.PlaybackViewer
             Rectangle r = Rectangle.Empty;
 
             int i = 0;
+            int iRectX;
+            int iRectY;
 
             SplitScreen.SuspendLayout();
 
@@ -411,9 +413,6 @@ namespace Zaltevo.PlaybackViewer
                             }
                             else
                             {
-                                int iRectY;
-                                int iRectX;
-
                                 // iRectX/iRectY is the left/top edge of the border strip before
                                 // this cell: 0 for the first row or column, otherwise the end of
                                 // the previous pane. Example: column 1 with width 339 gives
@@ -497,8 +496,6 @@ namespace Zaltevo.PlaybackViewer
             // This pass must number panes exactly as the layout pass above does, so that
             // m_SelectedView finds the frame of the same pane.
             i = 0;
-            int iRectX;
-            int iRectY;
             
             for (int k = 0; k < m_Rows; k++)
             {
@@ -689,7 +686,7 @@ namespace Zaltevo.PlaybackViewer
                 SnapshotExtension ssExt = m_SplitView[m_SelectedView].GetSnapshotExtension();
                 // A pane that reports no snapshot format cannot take a snapshot, so no dialog is
                 // shown.
-                if (ssExt == SnapshotExtension.None)
+                if (ssExt == SnapshotExtension.Unknown)
                 {
                     return;
                 }
