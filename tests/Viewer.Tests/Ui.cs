@@ -103,8 +103,8 @@ namespace Viewer.Tests
         }
 
         /// <summary>
-        /// Runs action, answering each modal form that it opens with answer; returns those forms'
-        /// texts.
+        /// Runs action, answering each modal form that it opens with answer; returns their texts (a
+        /// message box's message, as Mono's message box form holds it).
         /// </summary>
         public static List<string> WithDialogs(Action action, Action<Form> answer)
         {
@@ -117,7 +117,8 @@ namespace Viewer.Tests
                 foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => !before.Contains(f) && f.Visible).ToArray())
                 {
                     before.Add(dialog);
-                    seen.Add(dialog.Text);
+                    FieldInfo message = dialog.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    seen.Add(message != null ? (string)message.GetValue(dialog) : dialog.Text);
                     answer(dialog);
                 }
             };
@@ -164,8 +165,13 @@ namespace Viewer.Tests
         }
 
         /// <summary>
-        /// Writes a clip of the given size in a new folder; its last-write time is writeTimeUtc,
-        /// or now.
+        /// The last-write time of a clip, unless the test gives another: the stand-in's clip of n
+        /// KiB ends then and begins n seconds earlier.
+        /// </summary>
+        public static readonly DateTime ClipEnd = new DateTime(2020, 5, 1, 12, 0, 0, DateTimeKind.Utc);
+
+        /// <summary>
+        /// Writes a clip of the given size in a new folder, last written at writeTimeUtc or ClipEnd.
         /// </summary>
         public static string Clip(string name, long kib, DateTime? writeTimeUtc = null)
         {
@@ -176,10 +182,7 @@ namespace Viewer.Tests
             {
                 file.SetLength(kib * 1024);
             }
-            if (writeTimeUtc.HasValue)
-            {
-                File.SetLastWriteTimeUtc(path, writeTimeUtc.Value);
-            }
+            File.SetLastWriteTimeUtc(path, writeTimeUtc ?? ClipEnd);
             return path;
         }
 
