@@ -7,6 +7,8 @@ namespace nvUnifiedControlLib
     /// Dispatch interface of the control, through which the wrapper in AxnvUnifiedControlLib reaches
     /// it. Calls go by DISPID through IDispatch::Invoke: each property carries the DispId of the
     /// wrapper's property, each method the DispId of the same method on nvUnifiedControlClass.
+    /// The IID is a placeholder, as the control's type library is not at hand: the wrapper's cast
+    /// to this interface succeeds only once it is replaced by the type library's own.
     /// </summary>
     [ComImport, TypeLibType((short) 0x1000), Guid("2BC0637F-301D-401F-8D88-F7ADA526A398"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DnvUnifiedControl
