@@ -161,7 +161,7 @@ namespace nvUnifiedControlLib
 		/// Run by Dispose: unadvises every sink helper still listed and releases the connection
 		/// point, so the control holds no sink of this provider afterwards.
 		/// </summary>
-		void Finalize()
+		void DetachSinks()
 		{
 			lock(this)
 			{

@@ -1183,7 +1183,7 @@ namespace nvUnifiedControlLib
 		}
 		public void Dispose()
 		{
-			Finalize();
+			DetachSinks();
 			// Stops the runtime from finalizing this object again once cleanup has run here.
 			GC.SuppressFinalize(this);
 		}
