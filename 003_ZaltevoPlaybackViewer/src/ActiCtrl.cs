@@ -84,10 +84,11 @@ namespace Zaltevo.PlaybackViewer
             //
             m_ActiCtrl.Connect( 0 );
 
-            // Each failed status check throws. After the connection succeeds, Stop runs first,
-            // which detaches the handlers and disposes the control.
+            // Each failed status check runs Stop first, which detaches the handlers and disposes
+            // the control, then throws.
             if( m_ActiCtrl.NetworkStatus <= 0 )
             {
+                Stop();
                 throw new Exception( "Failed to connect" );
             }
 

@@ -494,8 +494,9 @@ namespace Zaltevo.PlaybackViewer
             }
 
             // This pass must number panes exactly as the layout pass above does, so that
-            // m_SelectedView finds the frame of the same pane.
-            i = 0;
+            // m_SelectedView finds the frame of the same pane. In single-pane format the one
+            // position holds the selected pane.
+            i = (m_NoOfSplitView == 1) ? m_SelectedView : 0;
             
             for (int k = 0; k < m_Rows; k++)
             {
@@ -547,6 +548,7 @@ namespace Zaltevo.PlaybackViewer
                     }
                 }
             }
+            g.Dispose();
 
             SplitScreen.ResumeLayout();
         }
@@ -681,6 +683,7 @@ namespace Zaltevo.PlaybackViewer
 
         private void btnSnapshot_Click(object sender, EventArgs e)
         {
+            SaveFileDialog saveFileDlg = null;
             try
             {
                 SnapshotExtension ssExt = m_SplitView[m_SelectedView].GetSnapshotExtension();
@@ -690,7 +693,7 @@ namespace Zaltevo.PlaybackViewer
                 {
                     return;
                 }
-                SaveFileDialog saveFileDlg = new SaveFileDialog();
+                saveFileDlg = new SaveFileDialog();
                 saveFileDlg.FilterIndex = 1;
                 saveFileDlg.RestoreDirectory = true;
 
@@ -715,11 +718,20 @@ namespace Zaltevo.PlaybackViewer
             }
             catch
             {
+                MessageBox.Show("Failed to save snapshot");
+            }
+            finally
+            {
+                if (saveFileDlg != null)
+                {
+                    saveFileDlg.Dispose();
+                }
             }
         }
         private void btnListAdd_Click(object sender, EventArgs e)
         {
             OpenFileDialog openFileDlg = null;
+            string sFile = "";
             try
             {
                 openFileDlg = new OpenFileDialog();
@@ -737,7 +749,6 @@ namespace Zaltevo.PlaybackViewer
                 string[] s;
                 string[] sFiles = openFileDlg.FileNames;
 
-                string sFile = "";
                 // Every selected file is listed. Only the first is remembered, for possible
                 // autoplay.
                 for (int i = 0; i < sFiles.Length; i++)
@@ -775,18 +786,23 @@ namespace Zaltevo.PlaybackViewer
                 }
 
                 // Autoplay happens only when the list was empty and exactly one file was chosen.
-                // Adding several files to an empty list plays none of them.
+                // Adding several files to an empty list plays none of them. It plays in pane 0,
+                // or in single-pane format in the pane shown.
                 if (lvRecordings.Items.Count == 1)
                 {
-                    m_SplitView[0].Stop();
-                    m_SplitView[0].StartPlayback(sFile);
-                    m_SelectedView = 0;
+                    int v = (m_NoOfSplitView == 1) ? m_SelectedView : 0;
+                    m_SplitView[v].Stop();
+                    m_SplitView[v].StartPlayback(sFile);
+                    m_SelectedView = v;
                     SplitScreenPaint(false);
                     SetButtonsSupported();
                 }
             }
             catch
             {
+                // The pane was stopped before the autoplay failed, so the buttons are refreshed.
+                SetButtonsSupported();
+                MessageBox.Show("Failed to start playback: " + sFile);
             }
         }
 
@@ -846,15 +862,17 @@ namespace Zaltevo.PlaybackViewer
                 sText = (string)e.Data.GetData(typeof(string));
                 Point p = SplitScreen.PointToClient(new Point(e.X, e.Y));
 
-                // Only the first m_NoOfSplitView panes are tested, with half-open bounds, so a
-                // drop on a border pixel starts nothing.
+                // Only the m_NoOfSplitView panes shown are tested, with half-open bounds, so a
+                // drop on a border pixel starts nothing. In single-pane format the one shown is
+                // the selected pane.
                 for (int i = 0; i < m_NoOfSplitView; i++)
                 {
-                    if (p.X >= m_SplitView[i].GetX() && p.X < m_SplitView[i].GetX() + m_SplitView[i].GetWidth()
-                        && p.Y >= m_SplitView[i].GetY() && p.Y < m_SplitView[i].GetY() + m_SplitView[i].GetHeight())
+                    int v = (m_NoOfSplitView == 1) ? m_SelectedView : i;
+                    if (p.X >= m_SplitView[v].GetX() && p.X < m_SplitView[v].GetX() + m_SplitView[v].GetWidth()
+                        && p.Y >= m_SplitView[v].GetY() && p.Y < m_SplitView[v].GetY() + m_SplitView[v].GetHeight())
                     {
-                        m_SplitView[i].StartPlayback(sText);
-                        m_SelectedView = i;
+                        m_SplitView[v].StartPlayback(sText);
+                        m_SelectedView = v;
                         SplitScreenPaint(false);
                         SetButtonsSupported();
                         break;

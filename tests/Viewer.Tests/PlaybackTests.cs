@@ -99,6 +99,14 @@ namespace Viewer.Tests
                 List<string> messages = Ui.WithDialogs(() => Ui.Drop(form, other, Center(panes[3])), d => d.Close());
                 Assert.Equal(new[] { "Failed to start playback: " + other }, messages);
                 Assert.False(panes[3].IsActive());
+
+                // The single-pane format shows the selected pane, and a drop there plays in it.
+                Ui.Press(panes[3], MouseButtons.Left);
+                Ui.Click(form, "btnSpilt_1");
+                Ui.Drop(form, raw, Center(panes[3]));
+
+                Assert.True(panes[3].IsActive());
+                Assert.Equal(RawButtons, Ui.EnabledButtons(form));
             }
         }
 
