@@ -790,10 +790,10 @@ namespace Zaltevo.PlaybackViewer
                 // or in single-pane format in the pane shown.
                 if (lvRecordings.Items.Count == 1)
                 {
-                    int v = (m_NoOfSplitView == 1) ? m_SelectedView : 0;
-                    m_SplitView[v].Stop();
-                    m_SplitView[v].StartPlayback(sFile);
-                    m_SelectedView = v;
+                    int iView = (m_NoOfSplitView == 1) ? m_SelectedView : 0;
+                    m_SplitView[iView].Stop();
+                    m_SplitView[iView].StartPlayback(sFile);
+                    m_SelectedView = iView;
                     SplitScreenPaint(false);
                     SetButtonsSupported();
                 }
@@ -867,12 +867,12 @@ namespace Zaltevo.PlaybackViewer
                 // the selected pane.
                 for (int i = 0; i < m_NoOfSplitView; i++)
                 {
-                    int v = (m_NoOfSplitView == 1) ? m_SelectedView : i;
-                    if (p.X >= m_SplitView[v].GetX() && p.X < m_SplitView[v].GetX() + m_SplitView[v].GetWidth()
-                        && p.Y >= m_SplitView[v].GetY() && p.Y < m_SplitView[v].GetY() + m_SplitView[v].GetHeight())
+                    int iView = (m_NoOfSplitView == 1) ? m_SelectedView : i;
+                    if (p.X >= m_SplitView[iView].GetX() && p.X < m_SplitView[iView].GetX() + m_SplitView[iView].GetWidth()
+                        && p.Y >= m_SplitView[iView].GetY() && p.Y < m_SplitView[iView].GetY() + m_SplitView[iView].GetHeight())
                     {
-                        m_SplitView[v].StartPlayback(sText);
-                        m_SelectedView = v;
+                        m_SplitView[iView].StartPlayback(sText);
+                        m_SelectedView = iView;
                         SplitScreenPaint(false);
                         SetButtonsSupported();
                         break;
