@@ -38,58 +38,57 @@ namespace AxnvUnifiedControlLib
         private AxHost.ConnectionPointCookie cookie;
 
         /// <summary>
-        /// Each event has its own backing delegate field. The trailing letters only keep the field
-        /// names distinct and have no meaning.
+        /// Each event has its own backing delegate field, named after the event.
         /// </summary>
-        private _DnvUnifiedControlEvents_OnConnectEventHandler _DnvUnifiedControlEvents_OnConnectEventA;
+        private _DnvUnifiedControlEvents_OnConnectEventHandler onConnect;
         
-        private _DnvUnifiedControlEvents_OnNetworkLossEventHandler _DnvUnifiedControlEvents_OnNetworkLossEventC;
+        private _DnvUnifiedControlEvents_OnNetworkLossEventHandler onNetworkLoss;
         
-        private _DnvUnifiedControlEvents_OnSaveImageEventHandler _DnvUnifiedControlEvents_OnSaveImageEventD;
+        private _DnvUnifiedControlEvents_OnSaveImageEventHandler onSaveImage;
         
-        private _DnvUnifiedControlEvents_OnTimeCodeEventHandler _DnvUnifiedControlEvents_OnTimeCodeEventF;
+        private _DnvUnifiedControlEvents_OnTimeCodeEventHandler onTimeCode;
         
-        private _DnvUnifiedControlEvents_OnMouseKeyDoubleClickEventHandler _DnvUnifiedControlEvents_OnMouseKeyDoubleClickEventH;
+        private _DnvUnifiedControlEvents_OnMouseKeyDoubleClickEventHandler onMouseKeyDoubleClick;
         
-        private _DnvUnifiedControlEvents_OnDIEventEventHandler _DnvUnifiedControlEvents_OnDIEventEventI;
+        private _DnvUnifiedControlEvents_OnDIEventEventHandler onDIEvent;
         
-        private _DnvUnifiedControlEvents_OnDIEventEndEventHandler _DnvUnifiedControlEvents_OnDIEventEndEventJ;
+        private _DnvUnifiedControlEvents_OnDIEventEndEventHandler onDIEventEnd;
         
-        private _DnvUnifiedControlEvents_OnMDEventStartEventHandler _DnvUnifiedControlEvents_OnMDEventStartEventK;
+        private _DnvUnifiedControlEvents_OnMDEventStartEventHandler onMDEventStart;
         
-        private _DnvUnifiedControlEvents_OnMDEventEndEventHandler _DnvUnifiedControlEvents_OnMDEventEndEventL;
+        private _DnvUnifiedControlEvents_OnMDEventEndEventHandler onMDEventEnd;
         
-        private _DnvUnifiedControlEvents_OnPlayEventHandler _DnvUnifiedControlEvents_OnPlayEventM;
+        private _DnvUnifiedControlEvents_OnPlayEventHandler onPlay;
         
-        private _DnvUnifiedControlEvents_OnMouseKeyDownEventHandler _DnvUnifiedControlEvents_OnMouseKeyDownEventN;
+        private _DnvUnifiedControlEvents_OnMouseKeyDownEventHandler onMouseKeyDown;
         
-        private _DnvUnifiedControlEvents_OnMouseKeyUpEventHandler _DnvUnifiedControlEvents_OnMouseKeyUpEventO;
+        private _DnvUnifiedControlEvents_OnMouseKeyUpEventHandler onMouseKeyUp;
         
-        private _DnvUnifiedControlEvents_OnMouseMoveNotifyEventHandler _DnvUnifiedControlEvents_OnMouseMoveNotifyEventP;
+        private _DnvUnifiedControlEvents_OnMouseMoveNotifyEventHandler onMouseMoveNotify;
         
-        private _DnvUnifiedControlEvents_OnConnectionRecorveryEventHandler _DnvUnifiedControlEvents_OnConnectionRecorveryEventQ;
+        private _DnvUnifiedControlEvents_OnConnectionRecorveryEventHandler onConnectionRecorvery;
         
-        private _DnvUnifiedControlEvents_OnStartRecordEventHandler _DnvUnifiedControlEvents_OnStartRecordEventS;
+        private _DnvUnifiedControlEvents_OnStartRecordEventHandler onStartRecord;
         
-        private _DnvUnifiedControlEvents_OnStopRecordEventHandler _DnvUnifiedControlEvents_OnStopRecordEventT;
+        private _DnvUnifiedControlEvents_OnStopRecordEventHandler onStopRecord;
         
-        private _DnvUnifiedControlEvents_OnVideoLossEventHandler _DnvUnifiedControlEvents_OnVideoLossEventU;
+        private _DnvUnifiedControlEvents_OnVideoLossEventHandler onVideoLoss;
         
-        private _DnvUnifiedControlEvents_OnVideoRecorveryEventHandler _DnvUnifiedControlEvents_OnVideoRecorveryEventV;
+        private _DnvUnifiedControlEvents_OnVideoRecorveryEventHandler onVideoRecorvery;
         
-        private _DnvUnifiedControlEvents_OnMDSettingEventHandler _DnvUnifiedControlEvents_OnMDSettingEventW;
+        private _DnvUnifiedControlEvents_OnMDSettingEventHandler onMDSetting;
         
-        private _DnvUnifiedControlEvents_OnMDSettingChangeEventHandler _DnvUnifiedControlEvents_OnMDSettingChangeEventX;
+        private _DnvUnifiedControlEvents_OnMDSettingChangeEventHandler onMDSettingChange;
         
-        private _DnvUnifiedControlEvents_OnStopEventHandler _DnvUnifiedControlEvents_OnStopEventY;
+        private _DnvUnifiedControlEvents_OnStopEventHandler onStop;
         
-        private _DnvUnifiedControlEvents_OnDisconnectEventHandler _DnvUnifiedControlEvents_OnDisconnectEventZ;
+        private _DnvUnifiedControlEvents_OnDisconnectEventHandler onDisconnect;
         
-        private _DnvUnifiedControlEvents_OnRS232EventEventHandler _DnvUnifiedControlEvents_OnRS232EventEventaa;
+        private _DnvUnifiedControlEvents_OnRS232EventEventHandler onRS232Event;
         
-        private _DnvUnifiedControlEvents_OnPlaybackCompleteEventHandler _DnvUnifiedControlEvents_OnPlaybackCompleteEventab;
+        private _DnvUnifiedControlEvents_OnPlaybackCompleteEventHandler onPlaybackComplete;
         
-        private _DnvUnifiedControlEvents_OnPlayAudioFileCompleteEventHandler _DnvUnifiedControlEvents_OnPlayAudioFileCompleteEventac;
+        private _DnvUnifiedControlEvents_OnPlayAudioFileCompleteEventHandler onPlayAudioFileComplete;
         
         /// <summary>
         /// This GUID has to match the ClsidAttribute on the class. The base class creates the
@@ -1576,7 +1575,7 @@ namespace AxnvUnifiedControlLib
             {
                 // Delegate.Combine returns a new delegate. Combining with a null field yields just
                 // the added handler, and adding a null handler leaves the field unchanged.
-                this._DnvUnifiedControlEvents_OnConnectEventA = ((_DnvUnifiedControlEvents_OnConnectEventHandler)(System.Delegate.Combine(this._DnvUnifiedControlEvents_OnConnectEventA, value)));
+                this.onConnect = ((_DnvUnifiedControlEvents_OnConnectEventHandler)(System.Delegate.Combine(this.onConnect, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
@@ -1584,7 +1583,7 @@ namespace AxnvUnifiedControlLib
                 // Delegate.Remove takes off the last matching handler. If the handler is not
                 // present, the field is left as it was. Removing the only handler sets the field
                 // back to null.
-                this._DnvUnifiedControlEvents_OnConnectEventA = ((_DnvUnifiedControlEvents_OnConnectEventHandler)(System.Delegate.Remove(this._DnvUnifiedControlEvents_OnConnectEventA, value)));
+                this.onConnect = ((_DnvUnifiedControlEvents_OnConnectEventHandler)(System.Delegate.Remove(this.onConnect, value)));
             }
         }
         
@@ -1593,12 +1592,12 @@ namespace AxnvUnifiedControlLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this._DnvUnifiedControlEvents_OnNetworkLossEventC = ((_DnvUnifiedControlEvents_OnNetworkLossEventHandler)(System.Delegate.Combine(this._DnvUnifiedControlEvents_OnNetworkLossEventC, value)));
+                this.onNetworkLoss = ((_DnvUnifiedControlEvents_OnNetworkLossEventHandler)(System.Delegate.Combine(this.onNetworkLoss, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this._DnvUnifiedControlEvents_OnNetworkLossEventC = ((_DnvUnifiedControlEvents_OnNetworkLossEventHandler)(System.Delegate.Remove(this._DnvUnifiedControlEvents_OnNetworkLossEventC, value)));
+                this.onNetworkLoss = ((_DnvUnifiedControlEvents_OnNetworkLossEventHandler)(System.Delegate.Remove(this.onNetworkLoss, value)));
             }
         }
         
@@ -1607,12 +1606,12 @@ namespace AxnvUnifiedControlLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this._DnvUnifiedControlEvents_OnSaveImageEventD = ((_DnvUnifiedControlEvents_OnSaveImageEventHandler)(System.Delegate.Combine(this._DnvUnifiedControlEvents_OnSaveImageEventD, value)));
+                this.onSaveImage = ((_DnvUnifiedControlEvents_OnSaveImageEventHandler)(System.Delegate.Combine(this.onSaveImage, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this._DnvUnifiedControlEvents_OnSaveImageEventD = ((_DnvUnifiedControlEvents_OnSaveImageEventHandler)(System.Delegate.Remove(this._DnvUnifiedControlEvents_OnSaveImageEventD, value)));
+                this.onSaveImage = ((_DnvUnifiedControlEvents_OnSaveImageEventHandler)(System.Delegate.Remove(this.onSaveImage, value)));
             }
         }
         
@@ -1621,12 +1620,12 @@ namespace AxnvUnifiedControlLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this._DnvUnifiedControlEvents_OnTimeCodeEventF = ((_DnvUnifiedControlEvents_OnTimeCodeEventHandler)(System.Delegate.Combine(this._DnvUnifiedControlEvents_OnTimeCodeEventF, value)));
+                this.onTimeCode = ((_DnvUnifiedControlEvents_OnTimeCodeEventHandler)(System.Delegate.Combine(this.onTimeCode, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this._DnvUnifiedControlEvents_OnTimeCodeEventF = ((_DnvUnifiedControlEvents_OnTimeCodeEventHandler)(System.Delegate.Remove(this._DnvUnifiedControlEvents_OnTimeCodeEventF, value)));
+                this.onTimeCode = ((_DnvUnifiedControlEvents_OnTimeCodeEventHandler)(System.Delegate.Remove(this.onTimeCode, value)));
             }
         }
         
@@ -1635,12 +1634,12 @@ namespace AxnvUnifiedControlLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this._DnvUnifiedControlEvents_OnMouseKeyDoubleClickEventH = ((_DnvUnifiedControlEvents_OnMouseKeyDoubleClickEventHandler)(System.Delegate.Combine(this._DnvUnifiedControlEvents_OnMouseKeyDoubleClickEventH, value)));
+                this.onMouseKeyDoubleClick = ((_DnvUnifiedControlEvents_OnMouseKeyDoubleClickEventHandler)(System.Delegate.Combine(this.onMouseKeyDoubleClick, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this._DnvUnifiedControlEvents_OnMouseKeyDoubleClickEventH = ((_DnvUnifiedControlEvents_OnMouseKeyDoubleClickEventHandler)(System.Delegate.Remove(this._DnvUnifiedControlEvents_OnMouseKeyDoubleClickEventH, value)));
+                this.onMouseKeyDoubleClick = ((_DnvUnifiedControlEvents_OnMouseKeyDoubleClickEventHandler)(System.Delegate.Remove(this.onMouseKeyDoubleClick, value)));
             }
         }
         
@@ -1649,12 +1648,12 @@ namespace AxnvUnifiedControlLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this._DnvUnifiedControlEvents_OnDIEventEventI = ((_DnvUnifiedControlEvents_OnDIEventEventHandler)(System.Delegate.Combine(this._DnvUnifiedControlEvents_OnDIEventEventI, value)));
+                this.onDIEvent = ((_DnvUnifiedControlEvents_OnDIEventEventHandler)(System.Delegate.Combine(this.onDIEvent, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this._DnvUnifiedControlEvents_OnDIEventEventI = ((_DnvUnifiedControlEvents_OnDIEventEventHandler)(System.Delegate.Remove(this._DnvUnifiedControlEvents_OnDIEventEventI, value)));
+                this.onDIEvent = ((_DnvUnifiedControlEvents_OnDIEventEventHandler)(System.Delegate.Remove(this.onDIEvent, value)));
             }
         }
         
@@ -1663,12 +1662,12 @@ namespace AxnvUnifiedControlLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this._DnvUnifiedControlEvents_OnDIEventEndEventJ = ((_DnvUnifiedControlEvents_OnDIEventEndEventHandler)(System.Delegate.Combine(this._DnvUnifiedControlEvents_OnDIEventEndEventJ, value)));
+                this.onDIEventEnd = ((_DnvUnifiedControlEvents_OnDIEventEndEventHandler)(System.Delegate.Combine(this.onDIEventEnd, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this._DnvUnifiedControlEvents_OnDIEventEndEventJ = ((_DnvUnifiedControlEvents_OnDIEventEndEventHandler)(System.Delegate.Remove(this._DnvUnifiedControlEvents_OnDIEventEndEventJ, value)));
+                this.onDIEventEnd = ((_DnvUnifiedControlEvents_OnDIEventEndEventHandler)(System.Delegate.Remove(this.onDIEventEnd, value)));
             }
         }
         
@@ -1677,12 +1676,12 @@ namespace AxnvUnifiedControlLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this._DnvUnifiedControlEvents_OnMDEventStartEventK = ((_DnvUnifiedControlEvents_OnMDEventStartEventHandler)(System.Delegate.Combine(this._DnvUnifiedControlEvents_OnMDEventStartEventK, value)));
+                this.onMDEventStart = ((_DnvUnifiedControlEvents_OnMDEventStartEventHandler)(System.Delegate.Combine(this.onMDEventStart, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this._DnvUnifiedControlEvents_OnMDEventStartEventK = ((_DnvUnifiedControlEvents_OnMDEventStartEventHandler)(System.Delegate.Remove(this._DnvUnifiedControlEvents_OnMDEventStartEventK, value)));
+                this.onMDEventStart = ((_DnvUnifiedControlEvents_OnMDEventStartEventHandler)(System.Delegate.Remove(this.onMDEventStart, value)));
             }
         }
         
@@ -1691,12 +1690,12 @@ namespace AxnvUnifiedControlLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this._DnvUnifiedControlEvents_OnMDEventEndEventL = ((_DnvUnifiedControlEvents_OnMDEventEndEventHandler)(System.Delegate.Combine(this._DnvUnifiedControlEvents_OnMDEventEndEventL, value)));
+                this.onMDEventEnd = ((_DnvUnifiedControlEvents_OnMDEventEndEventHandler)(System.Delegate.Combine(this.onMDEventEnd, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this._DnvUnifiedControlEvents_OnMDEventEndEventL = ((_DnvUnifiedControlEvents_OnMDEventEndEventHandler)(System.Delegate.Remove(this._DnvUnifiedControlEvents_OnMDEventEndEventL, value)));
+                this.onMDEventEnd = ((_DnvUnifiedControlEvents_OnMDEventEndEventHandler)(System.Delegate.Remove(this.onMDEventEnd, value)));
             }
         }
         
@@ -1705,12 +1704,12 @@ namespace AxnvUnifiedControlLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this._DnvUnifiedControlEvents_OnPlayEventM = ((_DnvUnifiedControlEvents_OnPlayEventHandler)(System.Delegate.Combine(this._DnvUnifiedControlEvents_OnPlayEventM, value)));
+                this.onPlay = ((_DnvUnifiedControlEvents_OnPlayEventHandler)(System.Delegate.Combine(this.onPlay, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this._DnvUnifiedControlEvents_OnPlayEventM = ((_DnvUnifiedControlEvents_OnPlayEventHandler)(System.Delegate.Remove(this._DnvUnifiedControlEvents_OnPlayEventM, value)));
+                this.onPlay = ((_DnvUnifiedControlEvents_OnPlayEventHandler)(System.Delegate.Remove(this.onPlay, value)));
             }
         }
         
@@ -1719,12 +1718,12 @@ namespace AxnvUnifiedControlLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this._DnvUnifiedControlEvents_OnMouseKeyDownEventN = ((_DnvUnifiedControlEvents_OnMouseKeyDownEventHandler)(System.Delegate.Combine(this._DnvUnifiedControlEvents_OnMouseKeyDownEventN, value)));
+                this.onMouseKeyDown = ((_DnvUnifiedControlEvents_OnMouseKeyDownEventHandler)(System.Delegate.Combine(this.onMouseKeyDown, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this._DnvUnifiedControlEvents_OnMouseKeyDownEventN = ((_DnvUnifiedControlEvents_OnMouseKeyDownEventHandler)(System.Delegate.Remove(this._DnvUnifiedControlEvents_OnMouseKeyDownEventN, value)));
+                this.onMouseKeyDown = ((_DnvUnifiedControlEvents_OnMouseKeyDownEventHandler)(System.Delegate.Remove(this.onMouseKeyDown, value)));
             }
         }
         
@@ -1733,12 +1732,12 @@ namespace AxnvUnifiedControlLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this._DnvUnifiedControlEvents_OnMouseKeyUpEventO = ((_DnvUnifiedControlEvents_OnMouseKeyUpEventHandler)(System.Delegate.Combine(this._DnvUnifiedControlEvents_OnMouseKeyUpEventO, value)));
+                this.onMouseKeyUp = ((_DnvUnifiedControlEvents_OnMouseKeyUpEventHandler)(System.Delegate.Combine(this.onMouseKeyUp, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this._DnvUnifiedControlEvents_OnMouseKeyUpEventO = ((_DnvUnifiedControlEvents_OnMouseKeyUpEventHandler)(System.Delegate.Remove(this._DnvUnifiedControlEvents_OnMouseKeyUpEventO, value)));
+                this.onMouseKeyUp = ((_DnvUnifiedControlEvents_OnMouseKeyUpEventHandler)(System.Delegate.Remove(this.onMouseKeyUp, value)));
             }
         }
         
@@ -1747,12 +1746,12 @@ namespace AxnvUnifiedControlLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this._DnvUnifiedControlEvents_OnMouseMoveNotifyEventP = ((_DnvUnifiedControlEvents_OnMouseMoveNotifyEventHandler)(System.Delegate.Combine(this._DnvUnifiedControlEvents_OnMouseMoveNotifyEventP, value)));
+                this.onMouseMoveNotify = ((_DnvUnifiedControlEvents_OnMouseMoveNotifyEventHandler)(System.Delegate.Combine(this.onMouseMoveNotify, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this._DnvUnifiedControlEvents_OnMouseMoveNotifyEventP = ((_DnvUnifiedControlEvents_OnMouseMoveNotifyEventHandler)(System.Delegate.Remove(this._DnvUnifiedControlEvents_OnMouseMoveNotifyEventP, value)));
+                this.onMouseMoveNotify = ((_DnvUnifiedControlEvents_OnMouseMoveNotifyEventHandler)(System.Delegate.Remove(this.onMouseMoveNotify, value)));
             }
         }
         
@@ -1761,12 +1760,12 @@ namespace AxnvUnifiedControlLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this._DnvUnifiedControlEvents_OnConnectionRecorveryEventQ = ((_DnvUnifiedControlEvents_OnConnectionRecorveryEventHandler)(System.Delegate.Combine(this._DnvUnifiedControlEvents_OnConnectionRecorveryEventQ, value)));
+                this.onConnectionRecorvery = ((_DnvUnifiedControlEvents_OnConnectionRecorveryEventHandler)(System.Delegate.Combine(this.onConnectionRecorvery, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this._DnvUnifiedControlEvents_OnConnectionRecorveryEventQ = ((_DnvUnifiedControlEvents_OnConnectionRecorveryEventHandler)(System.Delegate.Remove(this._DnvUnifiedControlEvents_OnConnectionRecorveryEventQ, value)));
+                this.onConnectionRecorvery = ((_DnvUnifiedControlEvents_OnConnectionRecorveryEventHandler)(System.Delegate.Remove(this.onConnectionRecorvery, value)));
             }
         }
         
@@ -1775,12 +1774,12 @@ namespace AxnvUnifiedControlLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this._DnvUnifiedControlEvents_OnStartRecordEventS = ((_DnvUnifiedControlEvents_OnStartRecordEventHandler)(System.Delegate.Combine(this._DnvUnifiedControlEvents_OnStartRecordEventS, value)));
+                this.onStartRecord = ((_DnvUnifiedControlEvents_OnStartRecordEventHandler)(System.Delegate.Combine(this.onStartRecord, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this._DnvUnifiedControlEvents_OnStartRecordEventS = ((_DnvUnifiedControlEvents_OnStartRecordEventHandler)(System.Delegate.Remove(this._DnvUnifiedControlEvents_OnStartRecordEventS, value)));
+                this.onStartRecord = ((_DnvUnifiedControlEvents_OnStartRecordEventHandler)(System.Delegate.Remove(this.onStartRecord, value)));
             }
         }
         
@@ -1789,12 +1788,12 @@ namespace AxnvUnifiedControlLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this._DnvUnifiedControlEvents_OnStopRecordEventT = ((_DnvUnifiedControlEvents_OnStopRecordEventHandler)(System.Delegate.Combine(this._DnvUnifiedControlEvents_OnStopRecordEventT, value)));
+                this.onStopRecord = ((_DnvUnifiedControlEvents_OnStopRecordEventHandler)(System.Delegate.Combine(this.onStopRecord, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this._DnvUnifiedControlEvents_OnStopRecordEventT = ((_DnvUnifiedControlEvents_OnStopRecordEventHandler)(System.Delegate.Remove(this._DnvUnifiedControlEvents_OnStopRecordEventT, value)));
+                this.onStopRecord = ((_DnvUnifiedControlEvents_OnStopRecordEventHandler)(System.Delegate.Remove(this.onStopRecord, value)));
             }
         }
         
@@ -1803,12 +1802,12 @@ namespace AxnvUnifiedControlLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this._DnvUnifiedControlEvents_OnVideoLossEventU = ((_DnvUnifiedControlEvents_OnVideoLossEventHandler)(System.Delegate.Combine(this._DnvUnifiedControlEvents_OnVideoLossEventU, value)));
+                this.onVideoLoss = ((_DnvUnifiedControlEvents_OnVideoLossEventHandler)(System.Delegate.Combine(this.onVideoLoss, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this._DnvUnifiedControlEvents_OnVideoLossEventU = ((_DnvUnifiedControlEvents_OnVideoLossEventHandler)(System.Delegate.Remove(this._DnvUnifiedControlEvents_OnVideoLossEventU, value)));
+                this.onVideoLoss = ((_DnvUnifiedControlEvents_OnVideoLossEventHandler)(System.Delegate.Remove(this.onVideoLoss, value)));
             }
         }
         
@@ -1817,12 +1816,12 @@ namespace AxnvUnifiedControlLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this._DnvUnifiedControlEvents_OnVideoRecorveryEventV = ((_DnvUnifiedControlEvents_OnVideoRecorveryEventHandler)(System.Delegate.Combine(this._DnvUnifiedControlEvents_OnVideoRecorveryEventV, value)));
+                this.onVideoRecorvery = ((_DnvUnifiedControlEvents_OnVideoRecorveryEventHandler)(System.Delegate.Combine(this.onVideoRecorvery, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this._DnvUnifiedControlEvents_OnVideoRecorveryEventV = ((_DnvUnifiedControlEvents_OnVideoRecorveryEventHandler)(System.Delegate.Remove(this._DnvUnifiedControlEvents_OnVideoRecorveryEventV, value)));
+                this.onVideoRecorvery = ((_DnvUnifiedControlEvents_OnVideoRecorveryEventHandler)(System.Delegate.Remove(this.onVideoRecorvery, value)));
             }
         }
         
@@ -1831,12 +1830,12 @@ namespace AxnvUnifiedControlLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this._DnvUnifiedControlEvents_OnMDSettingEventW = ((_DnvUnifiedControlEvents_OnMDSettingEventHandler)(System.Delegate.Combine(this._DnvUnifiedControlEvents_OnMDSettingEventW, value)));
+                this.onMDSetting = ((_DnvUnifiedControlEvents_OnMDSettingEventHandler)(System.Delegate.Combine(this.onMDSetting, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this._DnvUnifiedControlEvents_OnMDSettingEventW = ((_DnvUnifiedControlEvents_OnMDSettingEventHandler)(System.Delegate.Remove(this._DnvUnifiedControlEvents_OnMDSettingEventW, value)));
+                this.onMDSetting = ((_DnvUnifiedControlEvents_OnMDSettingEventHandler)(System.Delegate.Remove(this.onMDSetting, value)));
             }
         }
         
@@ -1845,12 +1844,12 @@ namespace AxnvUnifiedControlLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this._DnvUnifiedControlEvents_OnMDSettingChangeEventX = ((_DnvUnifiedControlEvents_OnMDSettingChangeEventHandler)(System.Delegate.Combine(this._DnvUnifiedControlEvents_OnMDSettingChangeEventX, value)));
+                this.onMDSettingChange = ((_DnvUnifiedControlEvents_OnMDSettingChangeEventHandler)(System.Delegate.Combine(this.onMDSettingChange, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this._DnvUnifiedControlEvents_OnMDSettingChangeEventX = ((_DnvUnifiedControlEvents_OnMDSettingChangeEventHandler)(System.Delegate.Remove(this._DnvUnifiedControlEvents_OnMDSettingChangeEventX, value)));
+                this.onMDSettingChange = ((_DnvUnifiedControlEvents_OnMDSettingChangeEventHandler)(System.Delegate.Remove(this.onMDSettingChange, value)));
             }
         }
         
@@ -1859,12 +1858,12 @@ namespace AxnvUnifiedControlLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this._DnvUnifiedControlEvents_OnStopEventY = ((_DnvUnifiedControlEvents_OnStopEventHandler)(System.Delegate.Combine(this._DnvUnifiedControlEvents_OnStopEventY, value)));
+                this.onStop = ((_DnvUnifiedControlEvents_OnStopEventHandler)(System.Delegate.Combine(this.onStop, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this._DnvUnifiedControlEvents_OnStopEventY = ((_DnvUnifiedControlEvents_OnStopEventHandler)(System.Delegate.Remove(this._DnvUnifiedControlEvents_OnStopEventY, value)));
+                this.onStop = ((_DnvUnifiedControlEvents_OnStopEventHandler)(System.Delegate.Remove(this.onStop, value)));
             }
         }
         
@@ -1873,12 +1872,12 @@ namespace AxnvUnifiedControlLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this._DnvUnifiedControlEvents_OnDisconnectEventZ = ((_DnvUnifiedControlEvents_OnDisconnectEventHandler)(System.Delegate.Combine(this._DnvUnifiedControlEvents_OnDisconnectEventZ, value)));
+                this.onDisconnect = ((_DnvUnifiedControlEvents_OnDisconnectEventHandler)(System.Delegate.Combine(this.onDisconnect, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this._DnvUnifiedControlEvents_OnDisconnectEventZ = ((_DnvUnifiedControlEvents_OnDisconnectEventHandler)(System.Delegate.Remove(this._DnvUnifiedControlEvents_OnDisconnectEventZ, value)));
+                this.onDisconnect = ((_DnvUnifiedControlEvents_OnDisconnectEventHandler)(System.Delegate.Remove(this.onDisconnect, value)));
             }
         }
         
@@ -1887,12 +1886,12 @@ namespace AxnvUnifiedControlLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this._DnvUnifiedControlEvents_OnRS232EventEventaa = ((_DnvUnifiedControlEvents_OnRS232EventEventHandler)(System.Delegate.Combine(this._DnvUnifiedControlEvents_OnRS232EventEventaa, value)));
+                this.onRS232Event = ((_DnvUnifiedControlEvents_OnRS232EventEventHandler)(System.Delegate.Combine(this.onRS232Event, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this._DnvUnifiedControlEvents_OnRS232EventEventaa = ((_DnvUnifiedControlEvents_OnRS232EventEventHandler)(System.Delegate.Remove(this._DnvUnifiedControlEvents_OnRS232EventEventaa, value)));
+                this.onRS232Event = ((_DnvUnifiedControlEvents_OnRS232EventEventHandler)(System.Delegate.Remove(this.onRS232Event, value)));
             }
         }
         
@@ -1901,12 +1900,12 @@ namespace AxnvUnifiedControlLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this._DnvUnifiedControlEvents_OnPlaybackCompleteEventab = ((_DnvUnifiedControlEvents_OnPlaybackCompleteEventHandler)(System.Delegate.Combine(this._DnvUnifiedControlEvents_OnPlaybackCompleteEventab, value)));
+                this.onPlaybackComplete = ((_DnvUnifiedControlEvents_OnPlaybackCompleteEventHandler)(System.Delegate.Combine(this.onPlaybackComplete, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this._DnvUnifiedControlEvents_OnPlaybackCompleteEventab = ((_DnvUnifiedControlEvents_OnPlaybackCompleteEventHandler)(System.Delegate.Remove(this._DnvUnifiedControlEvents_OnPlaybackCompleteEventab, value)));
+                this.onPlaybackComplete = ((_DnvUnifiedControlEvents_OnPlaybackCompleteEventHandler)(System.Delegate.Remove(this.onPlaybackComplete, value)));
             }
         }
         
@@ -1915,12 +1914,12 @@ namespace AxnvUnifiedControlLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this._DnvUnifiedControlEvents_OnPlayAudioFileCompleteEventac = ((_DnvUnifiedControlEvents_OnPlayAudioFileCompleteEventHandler)(System.Delegate.Combine(this._DnvUnifiedControlEvents_OnPlayAudioFileCompleteEventac, value)));
+                this.onPlayAudioFileComplete = ((_DnvUnifiedControlEvents_OnPlayAudioFileCompleteEventHandler)(System.Delegate.Combine(this.onPlayAudioFileComplete, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this._DnvUnifiedControlEvents_OnPlayAudioFileCompleteEventac = ((_DnvUnifiedControlEvents_OnPlayAudioFileCompleteEventHandler)(System.Delegate.Remove(this._DnvUnifiedControlEvents_OnPlayAudioFileCompleteEventac, value)));
+                this.onPlayAudioFileComplete = ((_DnvUnifiedControlEvents_OnPlayAudioFileCompleteEventHandler)(System.Delegate.Remove(this.onPlayAudioFileComplete, value)));
             }
         }
         
@@ -2932,105 +2931,105 @@ namespace AxnvUnifiedControlLib
         /// </summary>
         internal void RaiseOnOnConnect(object sender, _DnvUnifiedControlEvents_OnConnectEvent e)
         {
-            if ((this._DnvUnifiedControlEvents_OnConnectEventA != null))
+            if ((this.onConnect != null))
             {
-                this._DnvUnifiedControlEvents_OnConnectEventA(sender, e);
+                this.onConnect(sender, e);
             }
         }
         
         internal void RaiseOnOnNetworkLoss(object sender, _DnvUnifiedControlEvents_OnNetworkLossEvent e)
         {
-            if ((this._DnvUnifiedControlEvents_OnNetworkLossEventC != null))
+            if ((this.onNetworkLoss != null))
             {
-                this._DnvUnifiedControlEvents_OnNetworkLossEventC(sender, e);
+                this.onNetworkLoss(sender, e);
             }
         }
         
         internal void RaiseOnOnSaveImage(object sender, _DnvUnifiedControlEvents_OnSaveImageEvent e)
         {
-            if ((this._DnvUnifiedControlEvents_OnSaveImageEventD != null))
+            if ((this.onSaveImage != null))
             {
-                this._DnvUnifiedControlEvents_OnSaveImageEventD(sender, e);
+                this.onSaveImage(sender, e);
             }
         }
         
         internal void RaiseOnOnTimeCode(object sender, _DnvUnifiedControlEvents_OnTimeCodeEvent e)
         {
-            if ((this._DnvUnifiedControlEvents_OnTimeCodeEventF != null))
+            if ((this.onTimeCode != null))
             {
-                this._DnvUnifiedControlEvents_OnTimeCodeEventF(sender, e);
+                this.onTimeCode(sender, e);
             }
         }
         
         internal void RaiseOnOnMouseKeyDoubleClick(object sender, _DnvUnifiedControlEvents_OnMouseKeyDoubleClickEvent e)
         {
-            if ((this._DnvUnifiedControlEvents_OnMouseKeyDoubleClickEventH != null))
+            if ((this.onMouseKeyDoubleClick != null))
             {
-                this._DnvUnifiedControlEvents_OnMouseKeyDoubleClickEventH(sender, e);
+                this.onMouseKeyDoubleClick(sender, e);
             }
         }
         
         internal void RaiseOnOnDIEvent(object sender, _DnvUnifiedControlEvents_OnDIEventEvent e)
         {
-            if ((this._DnvUnifiedControlEvents_OnDIEventEventI != null))
+            if ((this.onDIEvent != null))
             {
-                this._DnvUnifiedControlEvents_OnDIEventEventI(sender, e);
+                this.onDIEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnDIEventEnd(object sender, _DnvUnifiedControlEvents_OnDIEventEndEvent e)
         {
-            if ((this._DnvUnifiedControlEvents_OnDIEventEndEventJ != null))
+            if ((this.onDIEventEnd != null))
             {
-                this._DnvUnifiedControlEvents_OnDIEventEndEventJ(sender, e);
+                this.onDIEventEnd(sender, e);
             }
         }
         
         internal void RaiseOnOnMDEventStart(object sender, _DnvUnifiedControlEvents_OnMDEventStartEvent e)
         {
-            if ((this._DnvUnifiedControlEvents_OnMDEventStartEventK != null))
+            if ((this.onMDEventStart != null))
             {
-                this._DnvUnifiedControlEvents_OnMDEventStartEventK(sender, e);
+                this.onMDEventStart(sender, e);
             }
         }
         
         internal void RaiseOnOnMDEventEnd(object sender, _DnvUnifiedControlEvents_OnMDEventEndEvent e)
         {
-            if ((this._DnvUnifiedControlEvents_OnMDEventEndEventL != null))
+            if ((this.onMDEventEnd != null))
             {
-                this._DnvUnifiedControlEvents_OnMDEventEndEventL(sender, e);
+                this.onMDEventEnd(sender, e);
             }
         }
         
         internal void RaiseOnOnPlay(object sender, _DnvUnifiedControlEvents_OnPlayEvent e)
         {
-            if ((this._DnvUnifiedControlEvents_OnPlayEventM != null))
+            if ((this.onPlay != null))
             {
-                this._DnvUnifiedControlEvents_OnPlayEventM(sender, e);
+                this.onPlay(sender, e);
             }
         }
         
         internal void RaiseOnOnMouseKeyDown(object sender, _DnvUnifiedControlEvents_OnMouseKeyDownEvent e)
         {
-            if ((this._DnvUnifiedControlEvents_OnMouseKeyDownEventN != null))
+            if ((this.onMouseKeyDown != null))
             {
-                this._DnvUnifiedControlEvents_OnMouseKeyDownEventN(sender, e);
+                this.onMouseKeyDown(sender, e);
             }
         }
         
         internal void RaiseOnOnMouseKeyUp(object sender, _DnvUnifiedControlEvents_OnMouseKeyUpEvent e)
         {
-            if ((this._DnvUnifiedControlEvents_OnMouseKeyUpEventO != null))
+            if ((this.onMouseKeyUp != null))
             {
-                this._DnvUnifiedControlEvents_OnMouseKeyUpEventO(sender, e);
+                this.onMouseKeyUp(sender, e);
             }
         }
         
         internal void RaiseOnOnMouseMoveNotify(object sender, _DnvUnifiedControlEvents_OnMouseMoveNotifyEvent e)
         {
-            if ((this._DnvUnifiedControlEvents_OnMouseMoveNotifyEventP != null))
+            if ((this.onMouseMoveNotify != null))
             {
-                this._DnvUnifiedControlEvents_OnMouseMoveNotifyEventP(sender, e);
+                this.onMouseMoveNotify(sender, e);
             }
         }
         
@@ -3040,97 +3039,97 @@ namespace AxnvUnifiedControlLib
         /// </summary>
         internal void RaiseOnOnConnectionRecorvery(object sender, _DnvUnifiedControlEvents_OnConnectionRecorveryEvent e)
         {
-            if ((this._DnvUnifiedControlEvents_OnConnectionRecorveryEventQ != null))
+            if ((this.onConnectionRecorvery != null))
             {
-                this._DnvUnifiedControlEvents_OnConnectionRecorveryEventQ(sender, e);
+                this.onConnectionRecorvery(sender, e);
             }
         }
         
         internal void RaiseOnOnStartRecord(object sender, _DnvUnifiedControlEvents_OnStartRecordEvent e)
         {
-            if ((this._DnvUnifiedControlEvents_OnStartRecordEventS != null))
+            if ((this.onStartRecord != null))
             {
-                this._DnvUnifiedControlEvents_OnStartRecordEventS(sender, e);
+                this.onStartRecord(sender, e);
             }
         }
         
         internal void RaiseOnOnStopRecord(object sender, _DnvUnifiedControlEvents_OnStopRecordEvent e)
         {
-            if ((this._DnvUnifiedControlEvents_OnStopRecordEventT != null))
+            if ((this.onStopRecord != null))
             {
-                this._DnvUnifiedControlEvents_OnStopRecordEventT(sender, e);
+                this.onStopRecord(sender, e);
             }
         }
         
         internal void RaiseOnOnVideoLoss(object sender, _DnvUnifiedControlEvents_OnVideoLossEvent e)
         {
-            if ((this._DnvUnifiedControlEvents_OnVideoLossEventU != null))
+            if ((this.onVideoLoss != null))
             {
-                this._DnvUnifiedControlEvents_OnVideoLossEventU(sender, e);
+                this.onVideoLoss(sender, e);
             }
         }
         
         internal void RaiseOnOnVideoRecorvery(object sender, _DnvUnifiedControlEvents_OnVideoRecorveryEvent e)
         {
-            if ((this._DnvUnifiedControlEvents_OnVideoRecorveryEventV != null))
+            if ((this.onVideoRecorvery != null))
             {
-                this._DnvUnifiedControlEvents_OnVideoRecorveryEventV(sender, e);
+                this.onVideoRecorvery(sender, e);
             }
         }
         
         internal void RaiseOnOnMDSetting(object sender, _DnvUnifiedControlEvents_OnMDSettingEvent e)
         {
-            if ((this._DnvUnifiedControlEvents_OnMDSettingEventW != null))
+            if ((this.onMDSetting != null))
             {
-                this._DnvUnifiedControlEvents_OnMDSettingEventW(sender, e);
+                this.onMDSetting(sender, e);
             }
         }
         
         internal void RaiseOnOnMDSettingChange(object sender, _DnvUnifiedControlEvents_OnMDSettingChangeEvent e)
         {
-            if ((this._DnvUnifiedControlEvents_OnMDSettingChangeEventX != null))
+            if ((this.onMDSettingChange != null))
             {
-                this._DnvUnifiedControlEvents_OnMDSettingChangeEventX(sender, e);
+                this.onMDSettingChange(sender, e);
             }
         }
         
         internal void RaiseOnOnStop(object sender, _DnvUnifiedControlEvents_OnStopEvent e)
         {
-            if ((this._DnvUnifiedControlEvents_OnStopEventY != null))
+            if ((this.onStop != null))
             {
-                this._DnvUnifiedControlEvents_OnStopEventY(sender, e);
+                this.onStop(sender, e);
             }
         }
         
         internal void RaiseOnOnDisconnect(object sender, _DnvUnifiedControlEvents_OnDisconnectEvent e)
         {
-            if ((this._DnvUnifiedControlEvents_OnDisconnectEventZ != null))
+            if ((this.onDisconnect != null))
             {
-                this._DnvUnifiedControlEvents_OnDisconnectEventZ(sender, e);
+                this.onDisconnect(sender, e);
             }
         }
         
         internal void RaiseOnOnRS232Event(object sender, _DnvUnifiedControlEvents_OnRS232EventEvent e)
         {
-            if ((this._DnvUnifiedControlEvents_OnRS232EventEventaa != null))
+            if ((this.onRS232Event != null))
             {
-                this._DnvUnifiedControlEvents_OnRS232EventEventaa(sender, e);
+                this.onRS232Event(sender, e);
             }
         }
         
         internal void RaiseOnOnPlaybackComplete(object sender, _DnvUnifiedControlEvents_OnPlaybackCompleteEvent e)
         {
-            if ((this._DnvUnifiedControlEvents_OnPlaybackCompleteEventab != null))
+            if ((this.onPlaybackComplete != null))
             {
-                this._DnvUnifiedControlEvents_OnPlaybackCompleteEventab(sender, e);
+                this.onPlaybackComplete(sender, e);
             }
         }
         
         internal void RaiseOnOnPlayAudioFileComplete(object sender, _DnvUnifiedControlEvents_OnPlayAudioFileCompleteEvent e)
         {
-            if ((this._DnvUnifiedControlEvents_OnPlayAudioFileCompleteEventac != null))
+            if ((this.onPlayAudioFileComplete != null))
             {
-                this._DnvUnifiedControlEvents_OnPlayAudioFileCompleteEventac(sender, e);
+                this.onPlayAudioFileComplete(sender, e);
             }
         }
     }
