@@ -47,11 +47,11 @@ namespace Zaltevo.PlaybackViewer
             // General
             //
             m_ActiCtrl.ID = 1;
-            m_ActiCtrl.MediaType = (short)2;
+            m_ActiCtrl.MediaType = 2;
             m_ActiCtrl.MediaSource = FileName;
-            m_ActiCtrl.StretchToFit = (short)1;
-            m_ActiCtrl.CodecType = (short)0;
-            m_ActiCtrl.AutoReconnect = (short)1;
+            m_ActiCtrl.StretchToFit = 1;
+            m_ActiCtrl.CodecType = 0;
+            m_ActiCtrl.AutoReconnect = 1;
 
             //
             // Customize the title bar
@@ -108,9 +108,9 @@ namespace Zaltevo.PlaybackViewer
             }
 
             // BeginTime and EndTime are seconds since the Unix epoch.
-            DateTime E = new DateTime(1970, 1, 1, 0, 0, 0, 0);
-            m_FileStartTime = E.AddSeconds( m_ActiCtrl.BeginTime );
-            m_FileEndTime = E.AddSeconds( m_ActiCtrl.EndTime );
+            DateTime Epoch = new DateTime(1970, 1, 1, 0, 0, 0, 0);
+            m_FileStartTime = Epoch.AddSeconds( m_ActiCtrl.BeginTime );
+            m_FileEndTime = Epoch.AddSeconds( m_ActiCtrl.EndTime );
             DateTime FromDate = new DateTime( 2007, 1, 1, 0, 0, 0, 0 );
             m_ValidFileStartEndTimes = false;
 
@@ -312,8 +312,8 @@ namespace Zaltevo.PlaybackViewer
             if( ( NewDateTime.CompareTo( m_FileStartTime ) >= 0 ) &&
                 ( NewDateTime.CompareTo( m_FileEndTime ) < 0 ) )
             {
-                DateTime E = new DateTime( 1970, 1, 1, 0, 0, 0, 0 );
-                long TargetTime = ( NewDateTime.Ticks - E.Ticks ) / (long)10000000;
+                DateTime Epoch = new DateTime( 1970, 1, 1, 0, 0, 0, 0 );
+                long TargetTime = ( NewDateTime.Ticks - Epoch.Ticks ) / TimeSpan.TicksPerSecond;
                 // The control pauses before the seek and then plays forward at rate 1, so a seek
                 // always leaves normal playback running.
                 m_ActiCtrl.Pause();
@@ -341,7 +341,7 @@ namespace Zaltevo.PlaybackViewer
 
             // From NvDrvCtrl.h: nvSnapshotImageCurrentIndex = 1
             // File format is denoted by the file extension, e.g. .bmp
-            m_ActiCtrl.SnapShot((short)1, FileName, 0, 0, 0, 0);
+            m_ActiCtrl.SnapShot(1, FileName, 0, 0, 0, 0);
             // Taking a snapshot always resumes normal forward playback.
             m_ActiCtrl.SetPlayRate( 1 );
             m_ActiCtrl.SetPlayDirection( PlayDirectionForward );
@@ -420,8 +420,8 @@ namespace Zaltevo.PlaybackViewer
             {
                 // Ticks are 100 ns units, so dividing by 10,000,000 gives whole seconds,
                 // truncated. A time code 95.7 s after the file start reports 95.
-                long FileCurrentTimeDiffFromStart = ( CurrentDateTime.Ticks - m_FileStartTime.Ticks ) / (long)10000000;
-                long FileCurrentTimeDiffFromEnd   = ( m_FileEndTime.Ticks - CurrentDateTime.Ticks ) / (long)10000000;
+                long FileCurrentTimeDiffFromStart = ( CurrentDateTime.Ticks - m_FileStartTime.Ticks ) / TimeSpan.TicksPerSecond;
+                long FileCurrentTimeDiffFromEnd   = ( m_FileEndTime.Ticks - CurrentDateTime.Ticks ) / TimeSpan.TicksPerSecond;
 
                 if( m_FastForward )
                 {

@@ -131,31 +131,29 @@ namespace Zaltevo.PlaybackViewer
             // no playback.
             if (System.IO.File.Exists(m_StartUpFileName))
             {
-                string sFileName;
                 string[] s;
 
-                sFileName = m_StartUpFileName;
                 // The list shows the text after the last backslash. A path without one is shown
                 // whole, while the full path is kept in Tag for playback and drag-and-drop.
-                s = sFileName.Split('\\');
+                s = m_StartUpFileName.Split('\\');
                 ListViewItem lvi = new ListViewItem(s[s.Length-1]);
                 lvi.Tag = m_StartUpFileName;
                 lvRecordings.Items.Add(lvi);
 
                 // If any label is wider than the column, the column is fitted to the content;
                 // otherwise it is fitted to the header, so it never shrinks below the header text.
-                bool bCren = false;
+                bool bLabelTooWide = false;
                 for (int j = 0; j < lvRecordings.Items.Count; j++)
                 {
                     Rectangle r1 = lvRecordings.Items[j].GetBounds(ItemBoundsPortion.Label);
 
                     if (r1.Width > lvRecordings.Columns[0].Width)
                     {
-                        bCren = true;
+                        bLabelTooWide = true;
                         break;
                     }
                 }
-                if (bCren)
+                if (bLabelTooWide)
                 {
                     lvRecordings.AutoResizeColumns(ColumnHeaderAutoResizeStyle.ColumnContent);
                 }
@@ -765,18 +763,18 @@ namespace Zaltevo.PlaybackViewer
                 // Redraws the borders without recomputing the layout.
                 SplitScreenPaint(false);
 
-                bool bCren = false;
+                bool bLabelTooWide = false;
                 for (int j = 0; j < lvRecordings.Items.Count; j++)
                 {
                     Rectangle r1 = lvRecordings.Items[j].GetBounds(ItemBoundsPortion.Label);
 
                     if (r1.Width > lvRecordings.Columns[0].Width)
                     {
-                        bCren = true;
+                        bLabelTooWide = true;
                         break;
                     }
                 }
-                if (bCren)
+                if (bLabelTooWide)
                 {
                     lvRecordings.AutoResizeColumns(ColumnHeaderAutoResizeStyle.ColumnContent);
                 }
