@@ -37,7 +37,7 @@ namespace nvUnifiedControlLib
 			// With the ComTypes signature, a failing HRESULT is raised as an exception.
 			// m_ConnectionPoint then stays null, and the next add tries Init again.
 			m_ConnectionPointContainer.FindConnectionPoint(ref id,out pCP);
-			m_ConnectionPoint = (IConnectionPoint)pCP;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 

@@ -34,10 +34,10 @@ namespace WebAgentModuleLib {
         
         // Methods
         private void Init() {
-            COMTypes.IConnectionPoint tmp0 = null;
+            COMTypes.IConnectionPoint connectionPoint = null;
             // This is the interface identifier of the event source, given as the 16 bytes that
             // Guid(byte[]) requires.
-            Guid tmp1 = new Guid(new byte[] {
+            Guid iid = new Guid(new byte[] {
                         117,
                         3,
                         111,
@@ -57,8 +57,8 @@ namespace WebAgentModuleLib {
             // A failing HRESULT from FindConnectionPoint surfaces as an exception before either
             // field is assigned. m_ConnectionPoint then stays null, so the next add_ call tries
             // again.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp1, out tmp0);
-            this.m_ConnectionPoint = ((COMTypes.IConnectionPoint)(tmp0));
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
+            this.m_ConnectionPoint = connectionPoint;
             // The list is created only right after the connection point is set, and the remove
             // methods clear both together. A non-null list therefore always comes with a
             // connection point to Unadvise on.
