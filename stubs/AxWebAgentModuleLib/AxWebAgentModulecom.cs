@@ -1,8 +1,8 @@
-// Stand-in, not vendor code: a plain WinForms control in place of 002's AxHost wrapper of the
-// vendor's .dsf player (a native decoder and renderer that Mono cannot host). It holds only the
-// members that DigiopCtrl calls, and plays the clip file given to DSFPlayback on a one-second
-// clock (see ClipClock), raising LButtonDown and RButtonDown as the player would. The event
-// classes and handlers are 002's own files, linked in.
+// Stand-in, not vendor code: a plain WinForms control in place of the AxHost wrapper in
+// AxWebAgentModuleLib/ of the vendor's .dsf player (a native decoder and renderer that Mono cannot
+// host). It holds only the members that DigiopCtrl calls, and plays the clip file given to
+// DSFPlayback on a one-second clock (see ClipClock), raising LButtonDown and RButtonDown as the
+// player would. The event classes and handlers are the wrapper's own files, linked in.
 using System;
 using System.Drawing;
 using System.Windows.Forms;

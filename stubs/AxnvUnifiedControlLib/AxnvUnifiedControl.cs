@@ -1,7 +1,8 @@
-// Stand-in, not vendor code: a plain WinForms control in place of 001's AxHost wrapper of the
-// vendor's .raw player (a native decoder and renderer that Mono cannot host). It holds only the
-// members that ActiCtrl calls, and plays the clip file named by MediaSource on a one-second clock
-// (see ClipClock), raising OnTimeCode and OnMouseKeyDown as the player would.
+// Stand-in, not vendor code: a plain WinForms control in place of the AxHost wrapper in
+// AxnvUnifiedControlLib/ of the vendor's .raw player (a native decoder and renderer that Mono
+// cannot host). It holds only the members that ActiCtrl calls, and plays the clip file named by
+// MediaSource on a one-second clock (see ClipClock), raising OnTimeCode and OnMouseKeyDown as the
+// player would.
 using System;
 using System.Globalization;
 using System.IO;

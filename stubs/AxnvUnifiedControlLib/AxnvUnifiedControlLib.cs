@@ -1,5 +1,5 @@
-// Stand-in, not vendor code: the two event classes and handlers of 001's AxnvUnifiedControlLib
-// that ActiCtrl uses, with 001's names and fields.
+// Stand-in, not vendor code: the two event classes and handlers of the wrapper's
+// AxnvUnifiedControlLib.cs that ActiCtrl uses, with its names and fields.
 namespace AxnvUnifiedControlLib
 {
   public class _DnvUnifiedControlEvents_OnTimeCodeEvent {
