@@ -10,7 +10,7 @@ namespace WebAgentModuleLib
     /// </summary>
     [ComImport]
     [Guid("E9DA5182-BE67-44F8-928D-4A08A0AA1ED4")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IWebAgentModulecom
     {
         [DispId(50)]

@@ -20,7 +20,7 @@ namespace WebAgentModuleLib
     /// component's connection point.
     /// </summary>
     [ComEventInterface(typeof(_IWebAgentModulecomEvents), typeof(_IWebAgentModulecomEvents_EventProvider))]
-    [TypeLibType((short)16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface _IWebAgentModulecomEvents_Event
     {

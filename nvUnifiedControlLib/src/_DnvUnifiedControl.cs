@@ -10,7 +10,7 @@ namespace nvUnifiedControlLib
     /// The IID is a placeholder, as the control's type library is not at hand: the wrapper's cast
     /// to this interface succeeds only once it is replaced by the type library's own.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1000), Guid("2BC0637F-301D-401F-8D88-F7ADA526A398"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("2BC0637F-301D-401F-8D88-F7ADA526A398"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DnvUnifiedControl
     {
         [DispId(1)]

@@ -16,7 +16,7 @@ namespace nvUnifiedControlLib
     /// remove to _DnvUnifiedControlEvents_EventProvider, which advises a sink helper on the
     /// control's connection point.
     /// </summary>
-    [ComEventInterface(typeof(_DnvUnifiedControlEvents), typeof(_DnvUnifiedControlEvents_EventProvider)), TypeLibType((short) 0x10), ComVisible(false)]
+    [ComEventInterface(typeof(_DnvUnifiedControlEvents), typeof(_DnvUnifiedControlEvents_EventProvider)), TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
     public interface _DnvUnifiedControlEvents_Event
     {
         event _DnvUnifiedControlEvents_OnConnectEventHandler OnConnect;

@@ -9,7 +9,7 @@ namespace nvUnifiedControlLib
     /// so each DispId must match the control's type library; method order and names do not affect
     /// dispatch.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1000), Guid("3CFE03C8-2AFD-4F78-9958-1FA103998364"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("3CFE03C8-2AFD-4F78-9958-1FA103998364"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DnvUnifiedControlEvents
     {
         /// <summary>
